@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class chartboostscript : MonoBehaviour
+{
+    public chartboostscript()
+    {
+    }
+    
+    /// <summary>
+    /// Unity serializes public string fields, so values set in the Inspector persist with the
+    /// scene.
+    /// </summary>
+    public string chartboostAppID;
+    
+    public string ChartBoostAppSignature;
+    
+    public virtual void awake()
+    {
+    }
+    
+    public virtual void start()
+    {
+    }
+    
+    public virtual void Main()
+    {
+    }
+}
