@@ -16,11 +16,11 @@ public class chartboostscript : MonoBehaviour
     
     public string ChartBoostAppSignature;
     
-    public virtual void awake()
+    public virtual void Awake()
     {
     }
     
-    public virtual void start()
+    public virtual void Start()
     {
     }
     
